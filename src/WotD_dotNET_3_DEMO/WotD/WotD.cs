@@ -90,6 +90,7 @@ namespace WotD_dotNET_3_DEMO
 
             if (Settings.Default.Location != zero)
             {
+                StartPosition = FormStartPosition.Manual;//Mono centres a CenterScreen form after Load
                 SetDesktopLocation(Settings.Default.Location.X,
                     Settings.Default.Location.Y);
             }
