@@ -11,8 +11,6 @@ namespace WotD_dotNET_3_DEMO
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new WotD());
         }
     }
