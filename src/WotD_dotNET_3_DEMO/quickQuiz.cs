@@ -4755,6 +4755,7 @@ namespace WotD_dotNET_3_DEMO
 
         private void quitQuickQuiz_Click(object sender, EventArgs e)
         {
+            this.Close();
             this.Dispose();
         }
 

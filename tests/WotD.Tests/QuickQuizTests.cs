@@ -114,7 +114,13 @@ namespace WotD.Tests
             Defaults();
             using (var form = Start())
             {
-                var quiz = Dialog(() => Key(form, Keys.F2), dialog => Get<Button>(dialog, "quitQuickQuiz").PerformClick());
+                bool closed = false;
+                var quiz = Dialog(() => Key(form, Keys.F2), dialog =>
+                {
+                    dialog.FormClosed += (s, e) => closed = true;
+                    Get<Button>(dialog, "quitQuickQuiz").PerformClick();
+                });
+                Assert.True(closed);
                 Assert.True(quiz.IsDisposed);
                 Assert.True(form.Visible);
                 Key(form, Keys.Space);
