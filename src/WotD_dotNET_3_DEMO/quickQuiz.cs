@@ -2326,18 +2326,21 @@ namespace WotD_dotNET_3_DEMO
                         if (quizAnswer.Text == q2.quizAnswer.Text)
                         {
                             q2.Run();
+                            qTwoAnswer.Text = q2.quizAnswer.Text;
                         }
                         newCycle q3 = new newCycle("ansrThree");
                         qThreeAnswer.Text = q3.quizAnswer.Text;
                         if (quizAnswer.Text == q3.quizAnswer.Text)
                         {
                             q3.Run();
+                            qThreeAnswer.Text = q3.quizAnswer.Text;
                         }
                         newCycle q4 = new newCycle("ansrFour");
                         qFourAnswer.Text = q4.quizAnswer.Text;
                         if (quizAnswer.Text == q4.quizAnswer.Text)
                         {
                             q4.Run();
+                            qFourAnswer.Text = q4.quizAnswer.Text;
                         }
                         break;
                     }
@@ -2350,18 +2353,21 @@ namespace WotD_dotNET_3_DEMO
                         if (quizAnswer.Text == q1.quizAnswer.Text)
                         {
                             q1.Run();
+                            qOneAnswer.Text = q1.quizAnswer.Text;
                         }
                         newCycle q3 = new newCycle("ansrThree");
                         qThreeAnswer.Text = q3.quizAnswer.Text;
                         if (quizAnswer.Text == q3.quizAnswer.Text)
                         {
                             q3.Run();
+                            qThreeAnswer.Text = q3.quizAnswer.Text;
                         }
                         newCycle q4 = new newCycle("ansrFour");
                         qFourAnswer.Text = q4.quizAnswer.Text;
                         if (quizAnswer.Text == q4.quizAnswer.Text)
                         {
                             q4.Run();
+                            qFourAnswer.Text = q4.quizAnswer.Text;
                         }
                         break;
                     }
@@ -2374,18 +2380,21 @@ namespace WotD_dotNET_3_DEMO
                         if (quizAnswer.Text == q2.quizAnswer.Text)
                         {
                             q2.Run();
+                            qTwoAnswer.Text = q2.quizAnswer.Text;
                         }
                         newCycle q1 = new newCycle("ansrOne");
                         qOneAnswer.Text = q1.quizAnswer.Text;
                         if (quizAnswer.Text == q1.quizAnswer.Text)
                         {
                             q1.Run();
+                            qOneAnswer.Text = q1.quizAnswer.Text;
                         }
                         newCycle q4 = new newCycle("ansrFour");
                         qFourAnswer.Text = q4.quizAnswer.Text;
                         if (quizAnswer.Text == q4.quizAnswer.Text)
                         {
                             q4.Run();
+                            qFourAnswer.Text = q4.quizAnswer.Text;
                         }
                         break;
                     }
@@ -2398,18 +2407,21 @@ namespace WotD_dotNET_3_DEMO
                         if (quizAnswer.Text == q2.quizAnswer.Text)
                         {
                             q2.Run();
+                            qTwoAnswer.Text = q2.quizAnswer.Text;
                         }
                         newCycle q3 = new newCycle("ansrThree");
                         qThreeAnswer.Text = q3.quizAnswer.Text;
                         if (quizAnswer.Text == q3.quizAnswer.Text)
                         {
                             q3.Run();
+                            qThreeAnswer.Text = q3.quizAnswer.Text;
                         }
                         newCycle q1 = new newCycle("ansrOne");
                         qOneAnswer.Text = q1.quizAnswer.Text;
                         if (quizAnswer.Text == q1.quizAnswer.Text)
                         {
                             q1.Run();
+                            qOneAnswer.Text = q1.quizAnswer.Text;
                         }
                         break;
                     }
@@ -4751,6 +4763,7 @@ namespace WotD_dotNET_3_DEMO
             qTwoBtn.Checked = false;
             qThreeBtn.Checked = false;
             qFourBtn.Checked = false;
+            rightOrWrong = false;
         }
 
         private void quitQuickQuiz_Click(object sender, EventArgs e)

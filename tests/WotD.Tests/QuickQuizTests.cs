@@ -85,6 +85,13 @@ namespace WotD.Tests
                 Button(quiz, (right + 1) % 4).Checked = true;
                 Get<Button>(quiz, "nextQuizQuestion").PerformClick();
                 Assert.Equal("1 1 2", Score(quiz));
+
+                right = Get<int>(quiz, "aNmbr");
+                Button(quiz, right).Checked = true;
+                Get<Button>(quiz, "nextQuizQuestion").PerformClick();
+                Assert.Equal("2 1 3", Score(quiz));
+                Get<Button>(quiz, "nextQuizQuestion").PerformClick();
+                Assert.Equal("2 2 4", Score(quiz));
             }
         }
 

@@ -99,6 +99,20 @@ namespace WotD.Tests
                     Assert.Equal(form.newWord.Text, form.quizQuestion);
                     Assert.Equal(form.oldWord.Text, form.quizAnswer);
                 }
+
+                var wordNum = Get<Label>(form, "wordNum");
+                var later = DateTime.Now.AddSeconds(2);
+                while (DateTime.Now < later)
+                {
+                    Application.DoEvents();
+                }
+                Key(form, Keys.Space);
+                var shown = DateTime.Now;
+                while (wordNum.Visible && DateTime.Now < shown.AddSeconds(5))
+                {
+                    Application.DoEvents();
+                }
+                Assert.InRange((DateTime.Now - shown).TotalSeconds, 3.5, 5);
             }
         }
 

@@ -108,6 +108,7 @@ namespace WotD_dotNET_3_DEMO
             hideIdxNmbr.Interval = 4000;
             hideIdxNmbr.Tick -= new EventHandler(hideNumber_Tick);
             hideIdxNmbr.Tick += new EventHandler(hideNumber_Tick);
+            hideIdxNmbr.Stop();
             hideIdxNmbr.Start();
         }
 
