@@ -87,7 +87,7 @@ namespace WotD.Tests
                 Action[] triggers =
                 {
                     () => Key(form, Keys.Space),
-                    () => Call(form, "Form1_MouseDown", form, Mouse(MouseButtons.Middle)),
+                    () => Call(form, "WotD_MouseDown", form, Mouse(MouseButtons.Middle)),
                     () => Call(form, "setInterval_Tick", form, EventArgs.Empty)
                 };
                 foreach (var trigger in triggers)
@@ -248,15 +248,15 @@ namespace WotD.Tests
             Defaults();
             using (var form = Start())
             {
-                Call(form, "Form1_MouseDown", form, Mouse(MouseButtons.Left, 5, 6));
+                Call(form, "WotD_MouseDown", form, Mouse(MouseButtons.Left, 5, 6));
                 Cursor.Position = new Point(205, 156);
-                Call(form, "Form1_MouseMove", form, Mouse(MouseButtons.Left, 5, 6));
-                Call(form, "Form1_MouseUp", form, Mouse(MouseButtons.Left, 5, 6));
+                Call(form, "WotD_MouseMove", form, Mouse(MouseButtons.Left, 5, 6));
+                Call(form, "WotD_MouseUp", form, Mouse(MouseButtons.Left, 5, 6));
                 Assert.Equal(new Point(200, 150), form.Location);
                 Assert.Equal(new Point(200, 150), Settings.Default.Location);
 
                 Cursor.Position = new Point(300, 300);
-                Call(form, "Form1_MouseMove", form, Mouse(MouseButtons.None));
+                Call(form, "WotD_MouseMove", form, Mouse(MouseButtons.None));
                 Assert.Equal(new Point(200, 150), form.Location);
             }
             Settings.Default.Reload();
@@ -303,7 +303,7 @@ namespace WotD.Tests
             using (var form = Start())
             {
                 var menu = Get<ContextMenuStrip>(form, "sysTrayMenu");
-                Call(form, "Form1_MouseDown", form, Mouse(MouseButtons.Right));
+                Call(form, "WotD_MouseDown", form, Mouse(MouseButtons.Right));
                 Assert.True(menu.Visible);
                 menu.Close();
 

@@ -541,12 +541,12 @@ namespace WotD_dotNET_3_DEMO
             this.wotdOverlay.TabIndex = 8;
             this.wotdOverlay.Text = "Word of the Day";
             this.wotdOverlay.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.wotdOverlay.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
+            this.wotdOverlay.MouseDown += new System.Windows.Forms.MouseEventHandler(this.WotD_MouseDown);
             this.wotdOverlay.MouseEnter += new System.EventHandler(this.WotD_MouseEnter);
             this.wotdOverlay.MouseLeave += new System.EventHandler(this.WotD_MouseLeave);
             this.wotdOverlay.MouseHover += new System.EventHandler(this.WotD_MouseHover);
-            this.wotdOverlay.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseMove);
-            this.wotdOverlay.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseUp);
+            this.wotdOverlay.MouseMove += new System.Windows.Forms.MouseEventHandler(this.WotD_MouseMove);
+            this.wotdOverlay.MouseUp += new System.Windows.Forms.MouseEventHandler(this.WotD_MouseUp);
             // 
             // WotD
             // 
@@ -579,11 +579,11 @@ namespace WotD_dotNET_3_DEMO
             this.Load += new System.EventHandler(this.WotD_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.WotD_KeyDown);
             this.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.WotD_MouseDoubleClick);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.WotD_MouseDown);
             this.MouseEnter += new System.EventHandler(this.WotD_MouseEnter);
             this.MouseLeave += new System.EventHandler(this.WotD_MouseLeave);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseMove);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseUp);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.WotD_MouseMove);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.WotD_MouseUp);
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.wchWay);
             ((System.ComponentModel.ISupportInitialize)(this.ssLogo)).EndInit();
             this.sysTrayMenu.ResumeLayout(false);

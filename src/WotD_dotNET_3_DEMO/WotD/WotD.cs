@@ -119,7 +119,7 @@ namespace WotD_dotNET_3_DEMO
         }
 
         //Place holders for dragging the form
-        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        private void WotD_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -140,7 +140,7 @@ namespace WotD_dotNET_3_DEMO
             }
         }
 
-        private void Form1_MouseMove(object sender, MouseEventArgs e)
+        private void WotD_MouseMove(object sender, MouseEventArgs e)
         {
             if (isMouseDown)
             {
@@ -156,7 +156,7 @@ namespace WotD_dotNET_3_DEMO
             }
         }
 
-        private void Form1_MouseUp(object sender, MouseEventArgs e)
+        private void WotD_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
