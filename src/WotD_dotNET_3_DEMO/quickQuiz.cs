@@ -2314,8 +2314,7 @@ namespace WotD_dotNET_3_DEMO
 
         public void getQuizQuestion(int aNmbr)
         {
-            int spot = aNmbr;
-            switch (spot)
+            switch (aNmbr)
             {
                 case 0: //This sets the first item in the list to Question One
                     {

@@ -2822,9 +2822,7 @@ namespace WotD_dotNET_3_DEMO
         //Sets the Q for the quiz
         public string setQuizQuestion()
         {
-            string theQuestion = string.Copy(newWord.Text);
-           
-            quizQuestion = theQuestion;
+            quizQuestion = newWord.Text;
 
             return quizQuestion;
         }
@@ -2832,9 +2830,7 @@ namespace WotD_dotNET_3_DEMO
         //Sets the A for the quiz
         public string setQuizAnswer()
         {
-            string theAnswer = string.Copy(oldWord.Text);
-
-            quizAnswer = theAnswer;
+            quizAnswer = oldWord.Text;
             return quizAnswer;
         }
 
