@@ -192,6 +192,7 @@ namespace WotD_dotNET_3_DEMO
             {
                 timesIndexRun = 0;
                 createIndex();
+                index = wordMem[timesIndexRun];
             }
 
             return index;
