@@ -335,9 +335,10 @@ namespace WotD.Tests
             using (var form = Start())
             {
                 Action<Form> ok = dialog => ((Button)dialog.AcceptButton).PerformClick();
-                var about = Dialog(() => Key(form, Keys.A | Keys.Alt), ok);
+                string[] texts = null;
+                var about = Dialog(() => Key(form, Keys.A | Keys.Alt), dialog => { texts = dialog.Controls.Cast<Control>().Select(c => c.Text).ToArray(); ok(dialog); });
                 Assert.IsType<frmAbout>(about);
-                Assert.Contains(about.Controls.Cast<Control>(), c => c.Text == "Tornelia Solutions Word of the Day .NET Demo Edition");
+                Assert.Contains("Tornelia Solutions Word of the Day .NET Demo Edition", texts);
                 Assert.False(about.Visible);
                 Assert.IsType<frmAbout>(Dialog(() => Get<ToolStripMenuItem>(form, "aboutToolStripMenuItem").PerformClick(), ok));
                 Assert.IsType<frmAbout>(Dialog(() => Call(form, "ssLogo_Click", form, EventArgs.Empty), ok));

@@ -291,6 +291,7 @@ namespace WotD_dotNET_3_DEMO
                 go.ShowDialog();
                 quizOpen = false;
             }
+            go.Dispose();
         }
 
         //Keyboard Shortcuts
@@ -454,6 +455,7 @@ namespace WotD_dotNET_3_DEMO
             {
                 newFrm.Focus();
             }
+            newFrm.Dispose();
         }
 
         private void tipOpen()
@@ -474,6 +476,7 @@ namespace WotD_dotNET_3_DEMO
             {
                 newTip.Focus();    
             }
+            newTip.Dispose();
             
         }
 
