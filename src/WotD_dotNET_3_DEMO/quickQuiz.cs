@@ -39,6 +39,7 @@ namespace WotD_dotNET_3_DEMO
                 getAnswer = new Thread(Run);
                 getAnswer.Name = name;
                 getAnswer.Start();
+                getAnswer.Join();
                 Thread.Sleep(25);
                 Run();
             }
